@@ -127,4 +127,30 @@ namespace WelmeBex.Resources
 		}
 	}
 
+	/// <summary>
+	/// A short form of DescriptionAttribute, read by ResourceUtilities.GetShortDescription.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ShortDescriptionAttribute : Attribute
+	{
+		public ShortDescriptionAttribute(string description)
+		{
+			DescriptionValue = description;
+		}
+
+		public virtual string Description
+		{
+			get
+			{
+				return DescriptionValue;
+			}
+		}
+
+		protected string DescriptionValue
+		{
+			get;
+			set;
+		}
+	}
+
 }
