@@ -1,0 +1,42 @@
+// Part of the host stand-in (stubs/Mono.Android), standing in for the Java side of the Android
+// runtime: the Java peer of a managed object that implements Java interfaces. Each call of an
+// interface method goes to the managed object through the native n_invoke.
+package mono.android;
+
+import java.lang.reflect.InvocationHandler;
+import java.lang.reflect.Method;
+import java.lang.reflect.Proxy;
+
+public final class Peer implements InvocationHandler {
+	public static Object create(Class<?>[] interfaces) {
+		return Proxy.newProxyInstance(Peer.class.getClassLoader(), interfaces, new Peer());
+	}
+
+	public Object invoke(Object proxy, Method m, Object[] args) {
+		if (m.getDeclaringClass() == Object.class) {
+			switch (m.getName()) {
+			case "equals": return proxy == args[0];
+			case "hashCode": return System.identityHashCode(proxy);
+			default: return proxy.getClass().getName() + "@" + Integer.toHexString(System.identityHashCode(proxy));
+			}
+		}
+		StringBuilder sig = new StringBuilder("(");
+		for (Class<?> p : m.getParameterTypes())
+			sig.append(jni(p));
+		sig.append(')').append(jni(m.getReturnType()));
+		return n_invoke(proxy, m.getName(), sig.toString(), args == null ? new Object[0] : args);
+	}
+
+	static String jni(Class<?> c) {
+		if (c.isArray())
+			return c.getName().replace('.', '/');
+		if (!c.isPrimitive())
+			return "L" + c.getName().replace('.', '/') + ";";
+		if (c == boolean.class) return "Z";
+		if (c == long.class) return "J";
+		if (c == void.class) return "V";
+		return c.getName().substring(0, 1).toUpperCase();
+	}
+
+	static native Object n_invoke(Object proxy, String name, String signature, Object[] args);
+}
