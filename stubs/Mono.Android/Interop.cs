@@ -231,7 +231,7 @@ namespace Java.Interop {
 			Type found = null;
 			for (IntPtr c = JNIEnv.GetObjectClass (handle); c != IntPtr.Zero; ) {
 				var t = found == null ? TypeManager.GetJavaToManagedType (JNIEnv.GetClassName (c)) : null;
-				if (t != null && type.IsAssignableFrom (t))
+				if (t != null && type.IsAssignableFrom (t) && (!t.IsAbstract || Invoker (t, false) != null))
 					found = t;
 				IntPtr super = found == null ? JNIEnv.GetSuperclass (c) : IntPtr.Zero;
 				JNIEnv.DeleteLocalRef (c);
@@ -245,12 +245,14 @@ namespace Java.Interop {
 			return (IJavaObject) Activator.CreateInstance (found, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 		}
 
-		// The Invoker that an interface's [Register] names, or that stands beside an abstract class.
-		static Type Invoker (Type type)
+		// The Invoker that an interface's [Register] names, or that stands beside an abstract class;
+		// an abstract class without one is passed over for its superclass.
+		static Type Invoker (Type type, bool required = true)
 		{
 			var r = type.GetCustomAttribute<RegisterAttribute> (false);
 			var name = type.IsInterface && !string.IsNullOrEmpty (r?.Connector) ? r.Connector : type.FullName + "Invoker";
-			return type.Assembly.GetType (name) ?? Type.GetType (name) ?? throw new InvalidCastException ("no Invoker for " + type);
+			var invoker = type.Assembly.GetType (name) ?? Type.GetType (name);
+			return invoker != null || !required ? invoker : throw new InvalidCastException ("no Invoker for " + type);
 		}
 
 		// The Java interfaces (by [Register] name) that a managed type implements.

@@ -52,7 +52,8 @@ namespace Android.Runtime {
 				var create = (delegate* unmanaged<IntPtr*, IntPtr*, JavaVMInitArgs*, int>) NativeLibrary.GetExport (lib, "JNI_CreateJavaVM");
 				var meta = typeof (Jvm).Assembly.GetCustomAttributes<AssemblyMetadataAttribute> ().ToDictionary (a => a.Key, a => a.Value);
 				var path = meta ["StubsJar"] + ":" + meta ["JavaClassPath"];
-				string [] opts = { "-Djava.class.path=" + path, "-Xrs" };
+				// Android's default charset is UTF-8, whatever the locale of this machine.
+				string [] opts = { "-Djava.class.path=" + path, "-Xrs", "-Dfile.encoding=UTF-8" };
 				Exception error = null;
 				// The VM is made on a thread of its own with a large stack, never on the process's
 				// first thread; that thread then leaves the VM and ends.

@@ -23,19 +23,9 @@ namespace Java.IO {
 		protected Reader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
-	internal sealed class ReaderInvoker : Reader {
-		public ReaderInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
 	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
 	public abstract class Writer : Java.Lang.Object {
 		protected Writer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
-	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
-	internal sealed class WriterInvoker : Writer {
-		public WriterInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("java/io/StringReader", DoNotGenerateAcw = true)]
