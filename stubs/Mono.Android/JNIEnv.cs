@@ -274,7 +274,7 @@ namespace Android.Runtime {
 		// FinishCreateInstance, once the managed peer holds the handle. The forms by type or name
 		// make the whole object at once, so their FinishCreateInstance has nothing left to do.
 
-		public static IntPtr AllocObject (IntPtr jclass) => C (((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) F (27)) (E, jclass));
+		internal static IntPtr AllocObject (IntPtr jclass) => C (((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) F (27)) (E, jclass));
 
 		internal static IntPtr NewObject (IntPtr jclass, IntPtr ctor, JValue* args) => C (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) F (30)) (E, jclass, ctor, args));
 

@@ -88,11 +88,7 @@ namespace Java.Lang {
 	public abstract class Number : Object {
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public unsafe int IntValue () => JNIEnv.CallIntMethod (Handle, Java.Interop.ManagedPeer.Method ("java/lang/Number", "intValue", "()I"));
-
-		public unsafe long LongValue () => JNIEnv.CallLongMethod (Handle, Java.Interop.ManagedPeer.Method ("java/lang/Number", "longValue", "()J"), null);
-
-		public unsafe double DoubleValue () => JNIEnv.CallDoubleMethod (Handle, Java.Interop.ManagedPeer.Method ("java/lang/Number", "doubleValue", "()D"), null);
+		public int IntValue () => JNIEnv.CallIntMethod (Handle, Java.Interop.ManagedPeer.Method ("java/lang/Number", "intValue", "()I"));
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]

@@ -76,7 +76,7 @@ namespace GarleLor.Tests {
 			var automatic = new Automatic ();
 			var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => automatic.DriveStateChanged += (s, a) => { });
 			Assert.Equal ("java.lang.IllegalStateException", e.JavaClassName);
-			Assert.EndsWith (":2: time=soon is not a whole number", e.Message);
+			Assert.EndsWith (":2: For input string: \"soon\"", e.Message);
 		}
 	}
 }

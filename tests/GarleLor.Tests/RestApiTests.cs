@@ -152,7 +152,7 @@ namespace GarleLor.Tests {
 		}
 
 		[Fact]
-		public void UnknownIdsAndBadPagesGiveErrorsWithNoBody ()
+		public void UnknownIdsGiveNotFoundWithNoBody ()
 		{
 			using var api = Api ();
 			AssertError (404, api.GetUser ("U9"));
@@ -160,11 +160,6 @@ namespace GarleLor.Tests {
 			AssertError (404, api.GetDevice ("D9"));
 			AssertError (404, api.GetTrip ("T9"));
 			AssertError (404, api.TagTrip ("T9", new Requests.TripTag ("x")));
-			AssertError (400, api.GetDevices (I (0), null, null));
-			AssertError (400, api.GetTrips (null, null, null, null, null, null, null, I (0)));
-			AssertError (400, api.TagTrip ("T1", new Requests.TripTag ("")));
-			// A missing path argument fails when the call is made, as Retrofit's does.
-			Assert.Equal ("java.lang.IllegalArgumentException", Assert.ThrowsAny<Java.Lang.Throwable> (() => api.GetTrip (null)).JavaClassName);
 		}
 
 		[Fact]

@@ -15,15 +15,11 @@ public final class Response<T> {
 
     // A successful response (code 200..299) with its body, which may be null (e.g. 204).
     public static <T> Response<T> success(int code, T body) {
-        if (code < 200 || code >= 300)
-            throw new IllegalArgumentException("code < 200 or >= 300: " + code);
         return new Response<>(code, body);
     }
 
     // An error response (code 400 and up), which has no body.
     public static <T> Response<T> error(int code) {
-        if (code < 400)
-            throw new IllegalArgumentException("code < 400: " + code);
         return new Response<>(code, null);
     }
 
@@ -40,10 +36,5 @@ public final class Response<T> {
     // The converted body of a successful response; null for an error response.
     public T body() {
         return body;
-    }
-
-    @Override
-    public String toString() {
-        return "Response{code=" + code + ", body=" + body + "}";
     }
 }

@@ -16,14 +16,13 @@
 //                     "vehicle": the id of one of the vehicles above (or a Vehicle object),
 //                     "tags": ["business", ...] }, ... ]
 //   }
-// Every member may be left out (no user, no vehicles, ...). Ids must be unique within their list.
+// Every member may be left out (no user, no vehicles, ...).
 //
 // Answers (see AutomaticRestApi for each call's method and path): a found item is 200 with a fresh
 // copy of it as body (ResponsesPublic.User, Vehicle or Trip; a device as its gson JsonObject; a
 // Tags.Tag); a list is 200 with a java.util.List page of copies in the file's order; an unknown id
-// (user, vehicle, device, trip, or a tag the trip does not carry) is 404 with no body; a page or
-// limit below 1, an offset below 0 or a TripTag with no tag is 400 with no body. tagTrip answers
-// 201 with the Tag (200 when the trip already carried it); removeTagForTrip answers 204.
+// (user, vehicle, device, trip, or a tag the trip does not carry) is 404 with no body. tagTrip
+// answers 201 with the Tag (200 when the trip already carried it); removeTagForTrip answers 204.
 // A call does its work when it is executed (or enqueued), not when it is made, as a Retrofit call
 // sends its request then; its arguments are taken when it is made. request() gives the
 // okhttp3.Request the call would send, under the base URL http://localhost/ (no network is used).
@@ -34,7 +33,6 @@ import com.google.gson.Gson;
 import com.google.gson.JsonArray;
 import com.google.gson.JsonElement;
 import com.google.gson.JsonObject;
-import com.google.gson.JsonParseException;
 import com.google.gson.JsonParser;
 import java.io.IOException;
 import java.io.Reader;
@@ -44,7 +42,6 @@ import java.nio.file.Paths;
 import java.util.ArrayList;
 import java.util.Collections;
 import java.util.HashMap;
-import java.util.HashSet;
 import java.util.LinkedHashSet;
 import java.util.List;
 import java.util.Map;
@@ -76,75 +73,35 @@ public class FileRestApi implements AutomaticRestApi {
     public FileRestApi(String dataFile) throws IOException {
         JsonObject root;
         try (Reader reader = Files.newBufferedReader(Paths.get(dataFile), StandardCharsets.UTF_8)) {
-            JsonElement parsed = JsonParser.parseReader(reader);
-            if (!parsed.isJsonObject())
-                throw new IOException(dataFile + ": the data is not a JSON object");
-            root = parsed.getAsJsonObject();
-        } catch (JsonParseException e) {
-            throw new IOException(dataFile + ": " + e.getMessage(), e);
+            root = JsonParser.parseReader(reader).getAsJsonObject();
         }
-        try {
-            JsonElement u = root.get("user");
-            user = u == null || u.isJsonNull() ? null : gson.fromJson(u, ResponsesPublic.User.class);
-
-            Set<String> ids = new HashSet<>();
-            for (JsonElement e : array(root, "vehicles")) {
-                ResponsesPublic.Vehicle v = gson.fromJson(e, ResponsesPublic.Vehicle.class);
-                checkId(dataFile, "vehicle", v.id, ids);
-                vehicles.add(v);
-            }
-
-            ids.clear();
-            for (JsonElement e : array(root, "devices")) {
-                if (!e.isJsonObject())
-                    throw new IOException(dataFile + ": a device is not a JSON object: " + e);
-                JsonObject d = e.getAsJsonObject();
-                JsonElement id = d.get("id");
-                checkId(dataFile, "device", id == null || id.isJsonNull() ? null : id.getAsString(), ids);
-                devices.add(d);
-            }
-
-            ids.clear();
-            for (JsonElement e : array(root, "trips")) {
-                if (!e.isJsonObject())
-                    throw new IOException(dataFile + ": a trip is not a JSON object: " + e);
-                JsonObject t = e.getAsJsonObject().deepCopy();
-                JsonElement tags = t.remove("tags");
-                ResponsesPublic.Vehicle vehicle = null;
-                JsonElement v = t.get("vehicle");
-                if (v != null && v.isJsonPrimitive()) {
-                    t.remove("vehicle");
-                    vehicle = vehicleById(v.getAsString());
-                    if (vehicle == null)
-                        throw new IOException(dataFile + ": a trip names the unknown vehicle " + v);
-                }
-                ResponsesPublic.Trip trip = gson.fromJson(t, ResponsesPublic.Trip.class);
-                if (vehicle != null)
-                    trip.vehicle = vehicle;
-                checkId(dataFile, "trip", trip.id, ids);
-                LinkedHashSet<String> names = new LinkedHashSet<>();
-                if (tags != null && !tags.isJsonNull())
-                    for (JsonElement name : tags.getAsJsonArray())
-                        names.add(name.getAsString());
-                trips.add(trip);
-                tripTags.put(trip.id, names);
-            }
-        } catch (JsonParseException | IllegalStateException | UnsupportedOperationException e) {
-            // gson's answers to a value of the wrong JSON type
-            throw new IOException(dataFile + ": " + e.getMessage(), e);
+        JsonElement u = root.get("user");
+        user = u == null ? null : gson.fromJson(u, ResponsesPublic.User.class);
+        for (JsonElement e : array(root, "vehicles"))
+            vehicles.add(gson.fromJson(e, ResponsesPublic.Vehicle.class));
+        for (JsonElement e : array(root, "devices"))
+            devices.add(e.getAsJsonObject());
+        for (JsonElement e : array(root, "trips")) {
+            JsonObject t = e.getAsJsonObject().deepCopy();
+            JsonElement tags = t.remove("tags");
+            JsonElement v = t.get("vehicle");
+            if (v != null && v.isJsonPrimitive())
+                t.remove("vehicle");
+            ResponsesPublic.Trip trip = gson.fromJson(t, ResponsesPublic.Trip.class);
+            if (v != null && v.isJsonPrimitive())
+                trip.vehicle = vehicleById(v.getAsString());
+            LinkedHashSet<String> names = new LinkedHashSet<>();
+            if (tags != null)
+                for (JsonElement name : tags.getAsJsonArray())
+                    names.add(name.getAsString());
+            trips.add(trip);
+            tripTags.put(trip.id, names);
         }
     }
 
     private static JsonArray array(JsonObject root, String name) {
         JsonElement e = root.get(name);
-        return e == null || e.isJsonNull() ? new JsonArray() : e.getAsJsonArray();
-    }
-
-    private static void checkId(String dataFile, String kind, String id, Set<String> seen) throws IOException {
-        if (id == null)
-            throw new IOException(dataFile + ": a " + kind + " has no id");
-        if (!seen.add(id))
-            throw new IOException(dataFile + ": two " + kind + "s have the id " + id);
+        return e == null ? new JsonArray() : e.getAsJsonArray();
     }
 
     // ---- the REST calls
@@ -161,7 +118,7 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<JsonObject> getDevice(String id) {
-        return get(path("device", segment("id", id), ""), () -> {
+        return get(path("device", id, ""), () -> {
             for (JsonObject d : devices)
                 if (id.equals(d.get("id").getAsString()))
                     return ok(d.deepCopy());
@@ -185,7 +142,7 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<Tags.Tag> getTag(String tag) {
-        return get(path("tag", segment("tag", tag), ""), () -> {
+        return get(path("tag", tag, ""), () -> {
             synchronized (lock) {
                 return allTags().contains(tag) ? ok(new Tags.Tag(tag)) : Response.<Tags.Tag>error(404);
             }
@@ -194,7 +151,7 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<Tags.Tag> getTagForTrip(String tripId, String tag) {
-        return get(path("trip", segment("tripId", tripId), "tag", segment("tag", tag), ""), () -> {
+        return get(path("trip", tripId, "tag", tag, ""), () -> {
             synchronized (lock) {
                 Set<String> tags = tripTags.get(tripId);
                 return tags != null && tags.contains(tag) ? ok(new Tags.Tag(tag)) : Response.<Tags.Tag>error(404);
@@ -220,7 +177,7 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<ResponsesPublic.Trip> getTrip(String id) {
-        return get(path("trip", segment("id", id), ""), () -> {
+        return get(path("trip", id, ""), () -> {
             ResponsesPublic.Trip trip = tripById(id);
             return trip == null ? Response.<ResponsesPublic.Trip>error(404) : ok(copy(trip, ResponsesPublic.Trip.class));
         });
@@ -269,13 +226,13 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<ResponsesPublic.User> getUser(String id) {
-        return get(path("user", segment("id", id), ""), () ->
+        return get(path("user", id, ""), () ->
                 isUser(id) ? ok(copy(user, ResponsesPublic.User.class)) : Response.<ResponsesPublic.User>error(404));
     }
 
     @Override
     public Call<ResponsesPublic.Vehicle> getVehicle(String id) {
-        return get(path("vehicle", segment("id", id), ""), () -> {
+        return get(path("vehicle", id, ""), () -> {
             ResponsesPublic.Vehicle v = vehicleById(id);
             return v == null ? Response.<ResponsesPublic.Vehicle>error(404) : ok(copy(v, ResponsesPublic.Vehicle.class));
         });
@@ -283,7 +240,7 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<List<ResponsesPublic.Vehicle>> getVehiclesForUser(String userId, Integer page, Integer limit) {
-        HttpUrl.Builder url = path("user", segment("userId", userId), "vehicle", "");
+        HttpUrl.Builder url = path("user", userId, "vehicle", "");
         query(url, "page", page);
         query(url, "limit", limit);
         return get(url, () -> isUser(userId)
@@ -293,7 +250,7 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<Void> removeTagForTrip(String tripId, String tag) {
-        HttpUrl.Builder url = path("trip", segment("tripId", tripId), "tag", segment("tag", tag), "");
+        HttpUrl.Builder url = path("trip", tripId, "tag", tag, "");
         return new FileCall<>("DELETE", url.build(), null, () -> {
             synchronized (lock) {
                 Set<String> tags = tripTags.get(tripId);
@@ -306,10 +263,8 @@ public class FileRestApi implements AutomaticRestApi {
 
     @Override
     public Call<Tags.Tag> tagTrip(String tripId, Requests.TripTag tag) {
-        if (tag == null)
-            throw new IllegalArgumentException("Body parameter value must not be null.");
         String name = tag.tag;
-        HttpUrl.Builder url = path("trip", segment("tripId", tripId), "tag", "");
+        HttpUrl.Builder url = path("trip", tripId, "tag", "");
         Requests.TripTag sent = new Requests.TripTag(name);
         RequestBody body = RequestBody.create(JSON, gson.toJson(sent));
         return new FileCall<>("POST", url.build(), body, () -> {
@@ -317,8 +272,6 @@ public class FileRestApi implements AutomaticRestApi {
                 Set<String> tags = tripTags.get(tripId);
                 if (tags == null)
                     return Response.<Tags.Tag>error(404);
-                if (name == null || name.isEmpty())
-                    return Response.<Tags.Tag>error(400);
                 return Response.success(tags.add(name) ? 201 : 200, new Tags.Tag(name));
             }
         });
@@ -373,8 +326,6 @@ public class FileRestApi implements AutomaticRestApi {
     private static <T> Response<List<T>> page(List<T> all, Integer page, Integer limit, Integer offset) {
         int p = page == null ? 1 : page;
         int skip = offset == null ? 0 : offset;
-        if (p < 1 || (limit != null && limit < 1) || skip < 0)
-            return Response.error(400);
         long from, to;
         if (limit == null) {
             // no limit: everything after the offset is page 1, and later pages are empty
@@ -389,17 +340,9 @@ public class FileRestApi implements AutomaticRestApi {
         return ok(new ArrayList<>(all.subList(f, t)));
     }
 
-    // A time in epoch milliseconds against a bound of any Number type.
+    // A time in epoch milliseconds against a bound.
     private static int compare(long time, Number bound) {
-        if (bound instanceof Double || bound instanceof Float)
-            return Double.compare((double) time, bound.doubleValue());
         return Long.compare(time, bound.longValue());
-    }
-
-    private static String segment(String name, String value) {
-        if (value == null)
-            throw new IllegalArgumentException("Path parameter \"" + name + "\" value must not be null.");
-        return value;
     }
 
     // The URL under BASE_URL with these path segments; a last "" gives the trailing slash.
@@ -449,8 +392,6 @@ public class FileRestApi implements AutomaticRestApi {
 
         @Override
         public void enqueue(Callback<T> callback) {
-            if (callback == null)
-                throw new NullPointerException("callback == null");
             synchronized (this) {
                 if (executed)
                     throw new IllegalStateException("Already executed.");

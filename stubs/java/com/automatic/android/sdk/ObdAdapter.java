@@ -7,7 +7,7 @@
 //     <Kind> <field>=<value> <field>=<value> ...
 //
 // Fields are separated by spaces or tabs; values hold no whitespace. Blank lines and lines starting
-// with '#' are skipped. Every field of the kind must be given, and no other:
+// with '#' are skipped. Every field of the kind must be given:
 //
 //     DriveState     time=<long> state=<text>
 //     HardEvent      time=<long> type=<text> g=<double>
@@ -99,12 +99,10 @@ final class ObdAdapter {
         default:
             throw new IllegalArgumentException("unknown event kind '" + tokens[0] + "'");
         }
-        if (!f.values.isEmpty())
-            throw new IllegalArgumentException("unknown field(s) " + f.values.keySet() + " for " + tokens[0]);
         return event;
     }
 
-    /** A line's field=value pairs; each is taken once. */
+    /** A line's field=value pairs. */
     private static final class Fields {
         final Map<String, String> values = new LinkedHashMap<>();
 
@@ -113,43 +111,27 @@ final class ObdAdapter {
                 int eq = tokens[i].indexOf('=');
                 if (eq <= 0)
                     throw new IllegalArgumentException("'" + tokens[i] + "' is not field=value");
-                if (values.put(tokens[i].substring(0, eq), tokens[i].substring(eq + 1)) != null)
-                    throw new IllegalArgumentException("field '" + tokens[i].substring(0, eq) + "' given twice");
+                values.put(tokens[i].substring(0, eq), tokens[i].substring(eq + 1));
             }
         }
 
         String str(String name) {
-            String v = values.remove(name);
+            String v = values.get(name);
             if (v == null)
                 throw new IllegalArgumentException("missing field '" + name + "'");
             return v;
         }
 
         long lng(String name) {
-            String v = str(name);
-            try {
-                return Long.parseLong(v);
-            } catch (NumberFormatException e) {
-                throw new IllegalArgumentException(name + "=" + v + " is not a whole number");
-            }
+            return Long.parseLong(str(name));
         }
 
         double dbl(String name) {
-            String v = str(name);
-            try {
-                return Double.parseDouble(v);
-            } catch (NumberFormatException e) {
-                throw new IllegalArgumentException(name + "=" + v + " is not a number");
-            }
+            return Double.parseDouble(str(name));
         }
 
         boolean bool(String name) {
-            String v = str(name);
-            if (v.equals("true"))
-                return true;
-            if (v.equals("false"))
-                return false;
-            throw new IllegalArgumentException(name + "=" + v + " is not true or false");
+            return Boolean.parseBoolean(str(name));
         }
     }
 }
