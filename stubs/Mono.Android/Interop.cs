@@ -230,7 +230,7 @@ namespace Java.Interop {
 			}
 			Type found = null;
 			for (IntPtr c = JNIEnv.GetObjectClass (handle); c != IntPtr.Zero; ) {
-				var t = found == null ? TypeManager.GetJavaToManagedType (JNIEnv.GetClassName (c)) : null;
+				var t = TypeManager.GetJavaToManagedType (JNIEnv.GetClassName (c));
 				if (t != null && type.IsAssignableFrom (t) && (!t.IsAbstract || Invoker (t, false) != null))
 					found = t;
 				IntPtr super = found == null ? JNIEnv.GetSuperclass (c) : IntPtr.Zero;

@@ -88,16 +88,11 @@ namespace Android.Runtime {
 
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) F (32)) (E, obj, clazz) != 0;
 
-		static IntPtr class_getName;
-
 		// The JNI form of a class's name: java/lang/String, com/automatic/net/ResponsesPublic$Trip.
 		internal static string GetClassName (IntPtr kls)
 		{
-			IntPtr cls = GetObjectClass (kls);
-			if (class_getName == IntPtr.Zero)
-				class_getName = GetMethodID (cls, "getName", "()Ljava/lang/String;");
-			DeleteLocalRef (cls);
-			return GetString (CallObjectMethod (kls, class_getName), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
+			IntPtr getName = Java.Interop.ManagedPeer.Method ("java/lang/Class", "getName", "()Ljava/lang/String;");
+			return GetString (CallObjectMethod (kls, getName), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
 		}
 
 		public static string GetClassNameFromInstance (IntPtr jobject)
@@ -142,15 +137,8 @@ namespace Android.Runtime {
 		internal static IntPtr GetObjectArrayElement (IntPtr array, int i) => C (((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) F (173)) (E, array, i));
 		internal static void SetObjectArrayElement (IntPtr array, int i, IntPtr v) { ((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr, void>) F (174)) (E, array, i, v); C (); }
 
-		internal static IntPtr NewObjectArray (int length, string elementClass)
-		{
-			IntPtr cls = FindClass (elementClass);
-			try {
-				return C (((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) F (172)) (E, length, cls, IntPtr.Zero));
-			} finally {
-				DeleteGlobalRef (cls);
-			}
-		}
+		internal static IntPtr NewObjectArray (int length, string elementClass) =>
+			C (((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) F (172)) (E, length, Java.Interop.ManagedPeer.Class (elementClass), IntPtr.Zero));
 
 		public static IntPtr NewArray (byte[] array)
 		{
@@ -317,12 +305,7 @@ namespace Android.Runtime {
 			type ??= Java.Interop.TypeManager.GetManagedType (jniClassName);
 			if (type != null && Java.Interop.ManagedPeer.NeedsProxy (type))
 				return Java.Interop.ManagedPeer.CreateProxy (type);
-			IntPtr cls = FindClass (jniClassName);
-			try {
-				return NewObject (cls, GetMethodID (cls, "<init>", sig), args);
-			} finally {
-				DeleteGlobalRef (cls);
-			}
+			return Java.Interop.ManagedPeer.New (jniClassName, sig, args);
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
@@ -371,10 +354,8 @@ namespace Android.Runtime {
 
 		internal static void ThrowNew (string className, string message)
 		{
-			IntPtr cls = FindClass (className);
 			using var m = new Utf8 (message);
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) F (14)) (E, cls, m.P);
-			DeleteGlobalRef (cls);
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) F (14)) (E, Java.Interop.ManagedPeer.Class (className), m.P);
 		}
 
 		internal static void RegisterNatives (IntPtr jclass, JniNativeMethod* methods, int count)

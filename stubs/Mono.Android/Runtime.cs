@@ -56,7 +56,7 @@ namespace Android.Runtime {
 				return null;
 			try {
 				var list = new List<object> ();
-				IntPtr array = Call (handle, "java/util/List", "toArray", "()[Ljava/lang/Object;");
+				IntPtr array = JNIEnv.CallObjectMethod (handle, Java.Interop.ManagedPeer.Method ("java/util/List", "toArray", "()[Ljava/lang/Object;"));
 				int n = JNIEnv.GetArrayLength (array);
 				for (int i = 0; i < n; i++)
 					list.Add (JNIEnv.Convert (JNIEnv.GetObjectArrayElement (array, i), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object)));
@@ -72,26 +72,14 @@ namespace Android.Runtime {
 		{
 			if (items == null)
 				return IntPtr.Zero;
-			IntPtr cls = JNIEnv.FindClass ("java/util/ArrayList");
-			IntPtr list = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"), null);
-			IntPtr add = JNIEnv.GetMethodID (cls, "add", "(Ljava/lang/Object;)Z");
-			JNIEnv.DeleteGlobalRef (cls);
+			IntPtr list = Java.Interop.ManagedPeer.New ("java/util/ArrayList", "()V", null);
+			IntPtr add = Java.Interop.ManagedPeer.Method ("java/util/ArrayList", "add", "(Ljava/lang/Object;)Z");
 			foreach (var item in items) {
 				JValue v = new JValue (JNIEnv.ToLocal (item));
 				JNIEnv.CallBooleanMethod (list, add, &v);
 				JNIEnv.DeleteLocalRef (*(IntPtr*) &v);
 			}
 			return list;
-		}
-
-		static unsafe IntPtr Call (IntPtr obj, string cls, string name, string sig)
-		{
-			IntPtr c = JNIEnv.FindClass (cls);
-			try {
-				return JNIEnv.CallObjectMethod (obj, JNIEnv.GetMethodID (c, name, sig));
-			} finally {
-				JNIEnv.DeleteGlobalRef (c);
-			}
 		}
 	}
 
@@ -127,13 +115,8 @@ namespace Android.Runtime {
 		{
 			if (value == null)
 				return IntPtr.Zero;
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			try {
-				var key = new JValue ((long) GCHandle.ToIntPtr (GCHandle.Alloc (value)));
-				return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "(J)V"), &key);
-			} finally {
-				JNIEnv.DeleteGlobalRef (cls);
-			}
+			var key = new JValue ((long) GCHandle.ToIntPtr (GCHandle.Alloc (value)));
+			return Java.Interop.ManagedPeer.New (javaClass, "(J)V", &key);
 		}
 
 		static Stream Get (long key) => (Stream) GCHandle.FromIntPtr ((IntPtr) key).Target;
@@ -202,9 +185,7 @@ namespace Android.Runtime {
 			var m = stackalloc JniNativeMethod [methods.Length];
 			for (int i = 0; i < methods.Length; i++)
 				m [i] = new JniNativeMethod { Name = Marshal.StringToCoTaskMemUTF8 (methods [i].name), Signature = Marshal.StringToCoTaskMemUTF8 (methods [i].sig), FnPtr = methods [i].fn };
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			JNIEnv.RegisterNatives (cls, m, methods.Length);
-			JNIEnv.DeleteGlobalRef (cls);
+			JNIEnv.RegisterNatives (Java.Interop.ManagedPeer.Class (javaClass), m, methods.Length);
 		}
 
 		// Runs a call from Java: a managed exception becomes a pending Java exception (the Java

@@ -20,7 +20,7 @@ import com.automatic.net.servicebinding.DriveState;
 
 import java.util.ArrayList;
 import java.util.List;
-import java.util.Objects;
+import java.util.function.Consumer;
 
 public class Automatic {
     private final List<DriveStateListener> driveStateListeners = new ArrayList<>();
@@ -34,10 +34,7 @@ public class Automatic {
     }
 
     public void addDriveStateListener(DriveStateListener listener) {
-        List<DriveState> events = ObdAdapter.recorded(DriveState.class);
-        add(driveStateListeners, listener);
-        for (DriveState e : events)
-            listener.onDriveStateChanged(e);
+        add(driveStateListeners, listener, DriveState.class, listener::onDriveStateChanged);
     }
 
     public void removeDriveStateListener(DriveStateListener listener) {
@@ -45,10 +42,7 @@ public class Automatic {
     }
 
     public void addHardEventListener(HardEventListener listener) {
-        List<HardEvent> events = ObdAdapter.recorded(HardEvent.class);
-        add(hardEventListeners, listener);
-        for (HardEvent e : events)
-            listener.onHardEvent(e);
+        add(hardEventListeners, listener, HardEvent.class, listener::onHardEvent);
     }
 
     public void removeHardEventListener(HardEventListener listener) {
@@ -56,10 +50,7 @@ public class Automatic {
     }
 
     public void addIgnitionEventListener(IgnitionEventListener listener) {
-        List<IgnitionEvent> events = ObdAdapter.recorded(IgnitionEvent.class);
-        add(ignitionEventListeners, listener);
-        for (IgnitionEvent e : events)
-            listener.onIgnitionEvent(e);
+        add(ignitionEventListeners, listener, IgnitionEvent.class, listener::onIgnitionEvent);
     }
 
     public void removeIgnitionEventListener(IgnitionEventListener listener) {
@@ -67,10 +58,7 @@ public class Automatic {
     }
 
     public void addLocationEventListener(LocationEventListener listener) {
-        List<Location> events = ObdAdapter.recorded(Location.class);
-        add(locationEventListeners, listener);
-        for (Location e : events)
-            listener.onLocationEvent(e);
+        add(locationEventListeners, listener, Location.class, listener::onLocationEvent);
     }
 
     public void removeLocationEventListener(LocationEventListener listener) {
@@ -78,10 +66,7 @@ public class Automatic {
     }
 
     public void addMILEventListener(MILEventListener listener) {
-        List<MILEvent> events = ObdAdapter.recorded(MILEvent.class);
-        add(milEventListeners, listener);
-        for (MILEvent e : events)
-            listener.onMILEvent(e);
+        add(milEventListeners, listener, MILEvent.class, listener::onMILEvent);
     }
 
     public void removeMILEventListener(MILEventListener listener) {
@@ -89,21 +74,20 @@ public class Automatic {
     }
 
     public void addTripEndedListener(TripEndedListener listener) {
-        List<TripEnded> events = ObdAdapter.recorded(TripEnded.class);
-        add(tripEndedListeners, listener);
-        for (TripEnded e : events)
-            listener.onTripEnded(e);
+        add(tripEndedListeners, listener, TripEnded.class, listener::onTripEnded);
     }
 
     public void removeTripEndedListener(TripEndedListener listener) {
         remove(tripEndedListeners, listener);
     }
 
-    private static <L> void add(List<L> listeners, L listener) {
-        Objects.requireNonNull(listener, "listener");
+    // The listener is kept, then handed the recorded events of its kind in file order.
+    private static <L, E> void add(List<L> listeners, L listener, Class<E> kind, Consumer<E> deliver) {
+        List<E> events = ObdAdapter.recorded(kind);
         synchronized (listeners) {
             listeners.add(listener);
         }
+        events.forEach(deliver);
     }
 
     private static <L> void remove(List<L> listeners, L listener) {
