@@ -48,24 +48,73 @@ namespace Android.Runtime {
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	// java.util.List as a managed list: a copy of its elements, each as its managed peer.
-	public static class JavaList {
+	// java.util.List as a managed list of its elements, each as its managed peer: a change to it
+	// is made in the Java list first, so a list that Java keeps read-only throws.
+	public sealed unsafe class JavaList : System.Collections.ObjectModel.Collection<object> {
+		readonly IntPtr list;
+
+		JavaList (IntPtr handle) => list = JNIEnv.NewGlobalRef (handle);
+
+		~JavaList () => JNIEnv.DeleteGlobalRef (list);
+
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
 			try {
-				var list = new List<object> ();
+				var list = new JavaList (handle);
 				IntPtr array = JNIEnv.CallObjectMethod (handle, Java.Interop.ManagedPeer.Method ("java/util/List", "toArray", "()[Ljava/lang/Object;"));
 				int n = JNIEnv.GetArrayLength (array);
 				for (int i = 0; i < n; i++)
-					list.Add (JNIEnv.Convert (JNIEnv.GetObjectArrayElement (array, i), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object)));
+					list.Items.Add (JNIEnv.Convert (JNIEnv.GetObjectArrayElement (array, i), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object)));
 				JNIEnv.DeleteLocalRef (array);
 				return list;
 			} finally {
 				if (transfer == JniHandleOwnership.TransferLocalRef)
 					JNIEnv.DeleteLocalRef (handle);
 			}
+		}
+
+		// Calls a method of java.util.List that takes an index and, but for remove, an element.
+		void Call (string name, string sig, int index, object item = null)
+		{
+			IntPtr v = JNIEnv.ToLocal (item);
+			JValue* args = stackalloc JValue [2];
+			args [0] = new JValue (index);
+			args [1] = new JValue (v);
+			try {
+				IntPtr m = Java.Interop.ManagedPeer.Method ("java/util/List", name, sig);
+				if (sig.EndsWith ("V"))
+					JNIEnv.CallVoidMethod (list, m, args);
+				else
+					JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (list, m, args));
+			} finally {
+				JNIEnv.DeleteLocalRef (v);
+			}
+		}
+
+		protected override void InsertItem (int index, object item)
+		{
+			Call ("add", "(ILjava/lang/Object;)V", index, item);
+			base.InsertItem (index, item);
+		}
+
+		protected override void SetItem (int index, object item)
+		{
+			Call ("set", "(ILjava/lang/Object;)Ljava/lang/Object;", index, item);
+			base.SetItem (index, item);
+		}
+
+		protected override void RemoveItem (int index)
+		{
+			Call ("remove", "(I)Ljava/lang/Object;", index);
+			base.RemoveItem (index);
+		}
+
+		protected override void ClearItems ()
+		{
+			JNIEnv.CallVoidMethod (list, Java.Interop.ManagedPeer.Method ("java/util/List", "clear", "()V"));
+			base.ClearItems ();
 		}
 
 		public static unsafe IntPtr ToLocalJniHandle (IList items)
@@ -83,12 +132,41 @@ namespace Android.Runtime {
 		}
 	}
 
-	// A Java array as a managed list of its elements.
-	public static class JavaArray<T> {
+	// A Java array as a managed list of its elements, of fixed length: setting an element sets it
+	// in the Java array too.
+	public sealed class JavaArray<T> : System.Collections.ObjectModel.Collection<T> {
+		readonly IntPtr array;
+
+		JavaArray (IntPtr handle) : base (new List<T> ((T[]) JNIEnv.GetArray (handle, JniHandleOwnership.DoNotTransfer, typeof (T))))
+		{
+			array = JNIEnv.NewGlobalRef (handle);
+		}
+
+		~JavaArray () => JNIEnv.DeleteGlobalRef (array);
+
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return (T[]) JNIEnv.GetArray (handle, transfer, typeof (T));
+			if (handle == IntPtr.Zero)
+				return null;
+			var r = new JavaArray<T> (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			return r;
 		}
+
+		protected override void SetItem (int index, T item)
+		{
+			IntPtr v = JNIEnv.ToLocal (item);
+			JNIEnv.SetObjectArrayElement (array, index, v);
+			JNIEnv.DeleteLocalRef (v);
+			base.SetItem (index, item);
+		}
+
+		protected override void InsertItem (int index, T item) => throw new NotSupportedException ();
+
+		protected override void RemoveItem (int index) => throw new NotSupportedException ();
+
+		protected override void ClearItems () => throw new NotSupportedException ();
 
 		public static IntPtr ToLocalJniHandle (IList<T> value)
 		{

@@ -84,6 +84,8 @@ namespace GarleLor.Tests {
 				Assert.Empty (list.FileFilters);
 				list.FileFilters = new List<IOFileFilter> { FileFilterUtils.DirectoryFileFilter (), log };
 				Assert.Equal (2, list.FileFilters.Count);
+				// The list that Java hands out is read-only, so a change to it fails.
+				Assert.ThrowsAny<Java.Lang.Throwable> (() => list.FileFilters.Add (txt));
 				Assert.True (f.Accept (F ("logs")));
 				Assert.Equal (f is OrFileFilter, f.Accept (F ("log1.txt")));
 			}
