@@ -228,25 +228,23 @@ namespace Android.Runtime {
 		static void Flush (IntPtr env, IntPtr cls, long key) => Natives.Guard (env, () => { Get (key).Flush (); return 0; });
 
 		[UnmanagedCallersOnly]
-		static void Close (IntPtr env, IntPtr cls, long key)
-		{
-			Natives.Guard (env, () => {
-				var h = GCHandle.FromIntPtr ((IntPtr) key);
-				((Stream) h.Target).Close ();
-				h.Free ();
-				return 0;
-			});
-		}
+		static void Close (IntPtr env, IntPtr cls, long key) => Natives.Guard (env, () => { Get (key).Close (); return 0; });
+
+		// Once Java has collected the adapter, the .NET stream is no longer held for it.
+		[UnmanagedCallersOnly]
+		static void Free (IntPtr env, IntPtr cls, long key) => Natives.Guard (env, () => { GCHandle.FromIntPtr ((IntPtr) key).Free (); return 0; });
 
 		internal static void Register ()
 		{
 			Natives.Add ("mono/android/InputStreamAdapter",
 				("n_read", "(J[BII)I", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, IntPtr, int, int, int>) &Read),
-				("n_close", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Close));
+				("n_close", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Close),
+				("n_free", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Free));
 			Natives.Add ("mono/android/OutputStreamAdapter",
 				("n_write", "(J[BII)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, IntPtr, int, int, void>) &Write),
 				("n_flush", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Flush),
-				("n_close", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Close));
+				("n_close", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Close),
+				("n_free", "(J)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, void>) &Free));
 		}
 	}
 

@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
+using System.Threading;
+using Android.Runtime;
 using Org.Apache.Commons.IO;
 using Xunit;
 
@@ -77,6 +80,29 @@ namespace GarleLor.Tests {
 			CopyUtils.Copy (Text, w3);
 			CopyUtils.Copy ("!", w3);
 			Assert.Equal (Text + "!", w3.ToString ());
+		}
+
+		[Fact]
+		public void AStreamIsLetGoOnceJavaHasDroppedItsAdapter ()
+		{
+			var copied = CopyFromAFreshStream ();
+			IntPtr system = JNIEnv.FindClass ("java/lang/System");
+			IntPtr gc = JNIEnv.GetStaticMethodID (system, "gc", "()V");
+			for (int i = 0; i < 100 && copied.IsAlive; i++) {
+				JNIEnv.CallStaticVoidMethod (system, gc);
+				Thread.Sleep (20);
+				GC.Collect ();
+				GC.WaitForPendingFinalizers ();
+			}
+			Assert.False (copied.IsAlive);
+		}
+
+		[MethodImpl (MethodImplOptions.NoInlining)]
+		static WeakReference CopyFromAFreshStream ()
+		{
+			var from = new MemoryStream (Utf8);
+			CopyUtils.Copy (from, new MemoryStream ());
+			return new WeakReference (from);
 		}
 
 		sealed class FailingStream : MemoryStream {

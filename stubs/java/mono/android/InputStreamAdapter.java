@@ -7,6 +7,7 @@ public final class InputStreamAdapter extends java.io.InputStream {
 
 	public InputStreamAdapter(long stream) {
 		this.stream = stream;
+		Peer.CLEANER.register(this, () -> n_free(stream));
 	}
 
 	public int read() {
@@ -27,4 +28,5 @@ public final class InputStreamAdapter extends java.io.InputStream {
 
 	static native int n_read(long stream, byte[] b, int off, int len);
 	static native void n_close(long stream);
+	static native void n_free(long stream);
 }

@@ -7,6 +7,7 @@ public final class OutputStreamAdapter extends java.io.OutputStream {
 
 	public OutputStreamAdapter(long stream) {
 		this.stream = stream;
+		Peer.CLEANER.register(this, () -> n_free(stream));
 	}
 
 	public void write(int b) {
@@ -28,4 +29,5 @@ public final class OutputStreamAdapter extends java.io.OutputStream {
 	static native void n_write(long stream, byte[] b, int off, int len);
 	static native void n_flush(long stream);
 	static native void n_close(long stream);
+	static native void n_free(long stream);
 }

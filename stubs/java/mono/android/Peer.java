@@ -8,6 +8,9 @@ import java.lang.reflect.Method;
 import java.lang.reflect.Proxy;
 
 public final class Peer implements InvocationHandler {
+	// Runs the clean-up of host objects once Java has collected them.
+	static final java.lang.ref.Cleaner CLEANER = java.lang.ref.Cleaner.create();
+
 	public static Object create(Class<?>[] interfaces) {
 		return Proxy.newProxyInstance(Peer.class.getClassLoader(), interfaces, new Peer());
 	}
