@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 using Com.Automatic.Android.Sdk.Events;
 using Xunit;
 
@@ -8,8 +9,9 @@ namespace GarleLor.Tests {
 	// Job J10: the six SDK events of Automatic, over the events file that the OBD adapter stand-in
 	// reads (its name comes from AUTOMATIC_EVENTS_FILE, set for the run in test.runsettings).
 	public class EventTests {
+		// Written as .NET's UTF-8 encoding writes it, with a byte-order mark.
 		static void Record (params string[] lines) =>
-			File.WriteAllLines (Environment.GetEnvironmentVariable ("AUTOMATIC_EVENTS_FILE"), lines);
+			File.WriteAllLines (Environment.GetEnvironmentVariable ("AUTOMATIC_EVENTS_FILE"), lines, Encoding.UTF8);
 
 		[Fact]
 		public void SixEventsGiveRecordedEventsInOrderAndAgainAfterLastHandlerGoes ()
@@ -77,6 +79,9 @@ namespace GarleLor.Tests {
 			var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => automatic.DriveStateChanged += (s, a) => { });
 			Assert.Equal ("java.lang.IllegalStateException", e.JavaClassName);
 			Assert.EndsWith (":2: For input string: \"soon\"", e.Message);
+			Record ("IgnitionEvent time=1 ignitionOn=1");
+			e = Assert.ThrowsAny<Java.Lang.Throwable> (() => automatic.IgnitionEvent += (s, a) => { });
+			Assert.EndsWith (":1: field 'ignitionOn' is '1', not true or false", e.Message);
 		}
 	}
 }

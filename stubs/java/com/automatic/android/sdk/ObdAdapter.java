@@ -6,7 +6,8 @@
 //
 //     <Kind> <field>=<value> <field>=<value> ...
 //
-// Fields are separated by spaces or tabs; values hold no whitespace. Blank lines and lines starting
+// A byte-order mark before the first line is skipped. Fields are separated by spaces or tabs;
+// values hold no whitespace. Blank lines and lines starting
 // with '#' are skipped. Every field of the kind must be given:
 //
 //     DriveState     time=<long> state=<text>
@@ -58,7 +59,7 @@ final class ObdAdapter {
         }
         List<T> events = new ArrayList<>();
         for (int i = 0; i < lines.size(); i++) {
-            String line = lines.get(i).trim();
+            String line = (i == 0 ? lines.get(i).replaceFirst("^\uFEFF", "") : lines.get(i)).trim();
             if (line.isEmpty() || line.startsWith("#"))
                 continue;
             Object event;
@@ -131,7 +132,10 @@ final class ObdAdapter {
         }
 
         boolean bool(String name) {
-            return Boolean.parseBoolean(str(name));
+            String v = str(name);
+            if (!v.equals("true") && !v.equals("false"))
+                throw new IllegalArgumentException("field '" + name + "' is '" + v + "', not true or false");
+            return v.equals("true");
         }
     }
 }
