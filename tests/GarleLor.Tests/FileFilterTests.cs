@@ -178,9 +178,17 @@ namespace GarleLor.Tests {
 			Assert.False (FileFilterUtils.OrFileFilter (log, txt).Accept (F ("data.bin")));
 			Assert.True (FileFilterUtils.NotFileFilter (txt).Accept (F ("data.bin")));
 			Assert.False (FileFilterUtils.NotFileFilter (txt).Accept (jdir, "old.txt"));
+			// commons-io negates with a default method of IOFileFilter, which a C# filter has too.
+			Assert.True (FileFilterUtils.NotFileFilter (new BinFiles ()).Accept (jdir, "old.txt"));
+			Assert.False (FileFilterUtils.NotFileFilter (new BinFiles ()).Accept (F ("data.bin")));
 			Assert.True (FileFilterUtils.AsFileFilter ((Java.IO.IFileFilter) FileFilterUtils.DirectoryFileFilter ()).Accept (F ("CVS")));
 			Assert.False (FileFilterUtils.AsFileFilter ((Java.IO.IFilenameFilter) log).Accept (jdir, "data.bin"));
 			Assert.True (FileFilterUtils.AsFileFilter ((Java.IO.IFilenameFilter) log).Accept (F ("logs")));
+		}
+
+		sealed class BinFiles : Java.Lang.Object, IOFileFilter {
+			public bool Accept (Java.IO.File p0) => p0.ToString ().EndsWith (".bin");
+			public bool Accept (Java.IO.File p0, string p1) => p1.EndsWith (".bin");
 		}
 	}
 }

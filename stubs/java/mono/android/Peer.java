@@ -1,6 +1,6 @@
 // Part of the host stand-in (stubs/Mono.Android), standing in for the Java side of the Android
 // runtime: the Java peer of a managed object that implements Java interfaces. Each call of an
-// interface method goes to the managed object through the native n_invoke.
+// interface method, but for a default one, goes to the managed object through the native n_invoke.
 package mono.android;
 
 import java.lang.reflect.InvocationHandler;
@@ -15,7 +15,10 @@ public final class Peer implements InvocationHandler {
 		return Proxy.newProxyInstance(Peer.class.getClassLoader(), interfaces, new Peer());
 	}
 
-	public Object invoke(Object proxy, Method m, Object[] args) {
+	public Object invoke(Object proxy, Method m, Object[] args) throws Throwable {
+		// A default method of the interface is Java's own, as for a real Java peer.
+		if (m.isDefault())
+			return InvocationHandler.invokeDefault(proxy, m, args);
 		if (m.getDeclaringClass() == Object.class) {
 			switch (m.getName()) {
 			case "equals": return proxy == args[0];
