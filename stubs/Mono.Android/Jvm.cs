@@ -13,23 +13,28 @@ namespace Android.Runtime {
 
 	internal static unsafe class Jvm {
 		static readonly object start_lock = new object ();
-		static IntPtr vm;
+		// Set only once the host's natives and the binding's type registrations are in, so that no
+		// other thread uses the VM before them.
+		static volatile IntPtr vm;
 		[ThreadStatic] static IntPtr env;
 
 		internal static IntPtr Env {
 			get {
-				if (env != IntPtr.Zero)
-					return env;
-				if (vm == IntPtr.Zero)
-					Start ();
-				IntPtr e;
-				var invoke = *(IntPtr**) vm;
-				if (((delegate* unmanaged<IntPtr, IntPtr*, int, int>) invoke [6]) (vm, &e, JNI_VERSION) != 0
-						&& ((delegate* unmanaged<IntPtr, IntPtr*, IntPtr, int>) invoke [7]) (vm, &e, IntPtr.Zero) != 0)
-					throw new InvalidOperationException ("could not attach the thread to the JVM");
-				return env = e;
+				if (env == IntPtr.Zero)
+					env = Attach (vm != IntPtr.Zero ? vm : Start ());
+				return env;
 			}
 			set { env = value; }
+		}
+
+		static IntPtr Attach (IntPtr vm)
+		{
+			IntPtr e;
+			var invoke = *(IntPtr**) vm;
+			if (((delegate* unmanaged<IntPtr, IntPtr*, int, int>) invoke [6]) (vm, &e, JNI_VERSION) != 0
+					&& ((delegate* unmanaged<IntPtr, IntPtr*, IntPtr, int>) invoke [7]) (vm, &e, IntPtr.Zero) != 0)
+				throw new InvalidOperationException ("could not attach the thread to the JVM");
+			return e;
 		}
 
 		// Function number n of the JNIEnv table (jni.h order).
@@ -43,11 +48,11 @@ namespace Android.Runtime {
 		[StructLayout (LayoutKind.Sequential)]
 		struct JavaVMInitArgs { public int version; public int nOptions; public JavaVMOption* options; public byte ignoreUnrecognized; }
 
-		static void Start ()
+		static IntPtr Start ()
 		{
 			lock (start_lock) {
 				if (vm != IntPtr.Zero)
-					return;
+					return vm;
 				var lib = NativeLibrary.Load (FindLibJvm ());
 				var create = (delegate* unmanaged<IntPtr*, IntPtr*, JavaVMInitArgs*, int>) NativeLibrary.GetExport (lib, "JNI_CreateJavaVM");
 				var meta = typeof (Jvm).Assembly.GetCustomAttributes<AssemblyMetadataAttribute> ().ToDictionary (a => a.Key, a => a.Value);
@@ -55,6 +60,7 @@ namespace Android.Runtime {
 				// Android's default charset is UTF-8, whatever the locale of this machine.
 				string [] opts = { "-Djava.class.path=" + path, "-Xrs", "-Dfile.encoding=UTF-8" };
 				Exception error = null;
+				IntPtr created = IntPtr.Zero;
 				// The VM is made on a thread of its own with a large stack, never on the process's
 				// first thread; that thread then leaves the VM and ends.
 				var t = new Thread (() => {
@@ -69,15 +75,17 @@ namespace Android.Runtime {
 						return;
 					}
 					((delegate* unmanaged<IntPtr, int>) (*(IntPtr**) v) [5]) (v);
-					vm = v;
+					created = v;
 				}, 16 * 1024 * 1024);
 				t.Start ();
 				t.Join ();
 				if (error != null)
 					throw error;
+				env = Attach (created);
+				Natives.Register ();
+				Java.Interop.TypeManager.RegisterLoadedAssemblies ();
+				return vm = created;
 			}
-			Natives.Register ();
-			Java.Interop.TypeManager.RegisterLoadedAssemblies ();
 		}
 
 		static string FindLibJvm ()
