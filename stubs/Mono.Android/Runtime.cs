@@ -48,73 +48,106 @@ namespace Android.Runtime {
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	// java.util.List as a managed list of its elements, each as its managed peer: a change to it
-	// is made in the Java list first, so a list that Java keeps read-only throws.
-	public sealed unsafe class JavaList : System.Collections.ObjectModel.Collection<object> {
-		readonly IntPtr list;
+	// A Java list or array as a managed list that reads and changes the Java one on each use.
+	abstract class JavaItems<T> : IList<T> {
+		protected readonly IntPtr handle;
 
-		JavaList (IntPtr handle) => list = JNIEnv.NewGlobalRef (handle);
+		protected JavaItems (IntPtr handle) => this.handle = JNIEnv.NewGlobalRef (handle);
 
-		~JavaList () => JNIEnv.DeleteGlobalRef (list);
+		~JavaItems () => JNIEnv.DeleteGlobalRef (handle);
+
+		public abstract int Count { get; }
+		public abstract T this [int index] { get; set; }
+		public abstract void Insert (int index, T item);
+		public abstract void RemoveAt (int index);
+		public abstract void Clear ();
+
+		public bool IsReadOnly => false;
+
+		public void Add (T item) => Insert (Count, item);
+
+		public int IndexOf (T item)
+		{
+			for (int i = 0, n = Count; i < n; i++)
+				if (Equals (this [i], item))
+					return i;
+			return -1;
+		}
+
+		public bool Contains (T item) => IndexOf (item) >= 0;
+
+		public bool Remove (T item)
+		{
+			int i = IndexOf (item);
+			if (i >= 0)
+				RemoveAt (i);
+			return i >= 0;
+		}
+
+		public void CopyTo (T[] array, int index)
+		{
+			for (int i = 0, n = Count; i < n; i++)
+				array [index + i] = this [i];
+		}
+
+		public IEnumerator<T> GetEnumerator ()
+		{
+			for (int i = 0; i < Count; i++)
+				yield return this [i];
+		}
+
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+	}
+
+	// java.util.List as a managed list of its elements, each as its managed peer. Each read and
+	// change is made in the Java list, so a list that Java keeps read-only throws on a change.
+	public sealed class JavaList : System.Collections.ObjectModel.Collection<object> {
+		JavaList (IntPtr handle) : base (new Items (handle)) {}
 
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			try {
-				var list = new JavaList (handle);
-				IntPtr array = JNIEnv.CallObjectMethod (handle, Java.Interop.ManagedPeer.Method ("java/util/List", "toArray", "()[Ljava/lang/Object;"));
-				int n = JNIEnv.GetArrayLength (array);
-				for (int i = 0; i < n; i++)
-					list.Items.Add (JNIEnv.Convert (JNIEnv.GetObjectArrayElement (array, i), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object)));
-				JNIEnv.DeleteLocalRef (array);
-				return list;
-			} finally {
-				if (transfer == JniHandleOwnership.TransferLocalRef)
-					JNIEnv.DeleteLocalRef (handle);
+			var list = new JavaList (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JNIEnv.DeleteLocalRef (handle);
+			return list;
+		}
+
+		sealed unsafe class Items : JavaItems<object> {
+			internal Items (IntPtr handle) : base (handle) {}
+
+			static IntPtr Method (string name, string sig) => Java.Interop.ManagedPeer.Method ("java/util/List", name, sig);
+
+			// Calls a method of java.util.List that takes an index and, for add and set, an element.
+			IntPtr Call (string name, string sig, int index, object item = null)
+			{
+				IntPtr v = JNIEnv.ToLocal (item);
+				JValue* args = stackalloc JValue [2];
+				args [0] = new JValue (index);
+				args [1] = new JValue (v);
+				try {
+					if (!sig.EndsWith ("V"))
+						return JNIEnv.CallObjectMethod (handle, Method (name, sig), args);
+					JNIEnv.CallVoidMethod (handle, Method (name, sig), args);
+					return IntPtr.Zero;
+				} finally {
+					JNIEnv.DeleteLocalRef (v);
+				}
 			}
-		}
 
-		// Calls a method of java.util.List that takes an index and, but for remove, an element.
-		void Call (string name, string sig, int index, object item = null)
-		{
-			IntPtr v = JNIEnv.ToLocal (item);
-			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue (index);
-			args [1] = new JValue (v);
-			try {
-				IntPtr m = Java.Interop.ManagedPeer.Method ("java/util/List", name, sig);
-				if (sig.EndsWith ("V"))
-					JNIEnv.CallVoidMethod (list, m, args);
-				else
-					JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (list, m, args));
-			} finally {
-				JNIEnv.DeleteLocalRef (v);
+			public override int Count => JNIEnv.CallIntMethod (handle, Method ("size", "()I"));
+
+			public override object this [int index] {
+				get => JNIEnv.Convert (Call ("get", "(I)Ljava/lang/Object;", index), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
+				set => JNIEnv.DeleteLocalRef (Call ("set", "(ILjava/lang/Object;)Ljava/lang/Object;", index, value));
 			}
-		}
 
-		protected override void InsertItem (int index, object item)
-		{
-			Call ("add", "(ILjava/lang/Object;)V", index, item);
-			base.InsertItem (index, item);
-		}
+			public override void Insert (int index, object item) => Call ("add", "(ILjava/lang/Object;)V", index, item);
 
-		protected override void SetItem (int index, object item)
-		{
-			Call ("set", "(ILjava/lang/Object;)Ljava/lang/Object;", index, item);
-			base.SetItem (index, item);
-		}
+			public override void RemoveAt (int index) => JNIEnv.DeleteLocalRef (Call ("remove", "(I)Ljava/lang/Object;", index));
 
-		protected override void RemoveItem (int index)
-		{
-			Call ("remove", "(I)Ljava/lang/Object;", index);
-			base.RemoveItem (index);
-		}
-
-		protected override void ClearItems ()
-		{
-			JNIEnv.CallVoidMethod (list, Java.Interop.ManagedPeer.Method ("java/util/List", "clear", "()V"));
-			base.ClearItems ();
+			public override void Clear () => JNIEnv.CallVoidMethod (handle, Method ("clear", "()V"));
 		}
 
 		public static unsafe IntPtr ToLocalJniHandle (IList items)
@@ -132,41 +165,40 @@ namespace Android.Runtime {
 		}
 	}
 
-	// A Java array as a managed list of its elements, of fixed length: setting an element sets it
-	// in the Java array too.
+	// A Java array as a managed list of its elements, of fixed length, read and set in Java.
 	public sealed class JavaArray<T> : System.Collections.ObjectModel.Collection<T> {
-		readonly IntPtr array;
-
-		JavaArray (IntPtr handle) : base (new List<T> ((T[]) JNIEnv.GetArray (handle, JniHandleOwnership.DoNotTransfer, typeof (T))))
-		{
-			array = JNIEnv.NewGlobalRef (handle);
-		}
-
-		~JavaArray () => JNIEnv.DeleteGlobalRef (array);
+		JavaArray (IntPtr handle) : base (new Items (handle)) {}
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var r = new JavaArray<T> (handle);
+			var array = new JavaArray<T> (handle);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				JNIEnv.DeleteLocalRef (handle);
-			return r;
+			return array;
 		}
 
-		protected override void SetItem (int index, T item)
-		{
-			IntPtr v = JNIEnv.ToLocal (item);
-			JNIEnv.SetObjectArrayElement (array, index, v);
-			JNIEnv.DeleteLocalRef (v);
-			base.SetItem (index, item);
+		sealed class Items : JavaItems<T> {
+			internal Items (IntPtr handle) : base (handle) {}
+
+			public override int Count => JNIEnv.GetArrayLength (handle);
+
+			public override T this [int index] {
+				get => (T) JNIEnv.Convert (JNIEnv.GetObjectArrayElement (handle, index), JniHandleOwnership.TransferLocalRef, typeof (T));
+				set {
+					IntPtr v = JNIEnv.ToLocal (value);
+					JNIEnv.SetObjectArrayElement (handle, index, v);
+					JNIEnv.DeleteLocalRef (v);
+				}
+			}
+
+			public override void Insert (int index, T item) => throw new NotSupportedException ();
+
+			public override void RemoveAt (int index) => throw new NotSupportedException ();
+
+			public override void Clear () => throw new NotSupportedException ();
 		}
-
-		protected override void InsertItem (int index, T item) => throw new NotSupportedException ();
-
-		protected override void RemoveItem (int index) => throw new NotSupportedException ();
-
-		protected override void ClearItems () => throw new NotSupportedException ();
 
 		public static IntPtr ToLocalJniHandle (IList<T> value)
 		{

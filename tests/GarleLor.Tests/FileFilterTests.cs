@@ -77,14 +77,16 @@ namespace GarleLor.Tests {
 			foreach (var f in new AbstractFileFilter [] { new AndFileFilter (), new OrFileFilter () }) {
 				var list = (IConditionalFileFilter) f;
 				Assert.False (f.Accept (F ("log1.txt")));
+				var filters = list.FileFilters;
 				list.AddFileFilter (log);
+				Assert.Equal (new object [] { log }, filters);
 				Assert.True (f.Accept (jdir, "log1.txt"));
 				Assert.True (list.RemoveFileFilter (log));
 				Assert.False (list.RemoveFileFilter (log));
 				Assert.Empty (list.FileFilters);
 				list.FileFilters = new List<IOFileFilter> { FileFilterUtils.DirectoryFileFilter (), log };
 				Assert.Equal (2, list.FileFilters.Count);
-				// The list that Java hands out is read-only, so a change to it fails.
+				// The list that Java hands out is a read-only view, so a change to it fails.
 				Assert.ThrowsAny<Java.Lang.Throwable> (() => list.FileFilters.Add (txt));
 				Assert.True (f.Accept (F ("logs")));
 				Assert.Equal (f is OrFileFilter, f.Accept (F ("log1.txt")));

@@ -62,9 +62,10 @@ namespace GarleLor.Tests {
 			Assert.NotNull (trip.User);
 			Assert.Equal (new [] { "hard_brake", "speeding" }, trip.DriveEvents.Select (d => d.Type));
 			Assert.Equal (9, trip.DriveEvents [1].Ts);
-			// An element set through the list reaches the Java array; its length is fixed.
+			// The list reads and sets the Java array itself; its length is fixed.
+			var events = trip.DriveEvents;
 			trip.DriveEvents [0] = new ResponsesPublic.DriveEvent { Type = "idle" };
-			Assert.Equal ("idle", trip.DriveEvents [0].Type);
+			Assert.Equal ("idle", events [0].Type);
 			Assert.Throws<NotSupportedException> (() => trip.DriveEvents.Add (null));
 			Assert.Equal ("3.46", trip.FuelCostUSD);
 		}
