@@ -7,8 +7,8 @@
 //     <Kind> <field>=<value> <field>=<value> ...
 //
 // A byte-order mark before the first line is skipped. Fields are separated by spaces or tabs;
-// values hold no whitespace. Blank lines and lines starting
-// with '#' are skipped. Every field of the kind must be given:
+// values hold no whitespace. Blank lines and lines starting with '#' are skipped. Every field of
+// the kind must be given:
 //
 //     DriveState     time=<long> state=<text>
 //     HardEvent      time=<long> type=<text> g=<double>
