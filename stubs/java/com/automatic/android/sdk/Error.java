@@ -1,6 +1,6 @@
 // Stand-in for the Automatic Android SDK's com.automatic.android.sdk.Error (not served by any
 // registry): written from the GarleLor binding's JNI names and signatures
-// (001_Com/src/GarleLor/com.automatic.android.sdk.Error.cs): the constants it reads, and the
+// (001_Com/src/GarleLor/Error.cs): the constants it reads, and the
 // valueOf and values that every Java enum has.
 package com.automatic.android.sdk;
 
