@@ -6,10 +6,10 @@ namespace WelmeBex.Resources
     {
         public static string GetDescription(object data)
         {
+            // Null data throws before any lookup is attempted.
             DescriptionAttribute attribute = GetDescriptionAttribute(data, true);
             if (attribute != null)
                 return attribute.Description;
-            // Null data throws before any lookup is attempted.
             return data.ToString();
         }
 

@@ -285,7 +285,7 @@ namespace GarleLor
 
 		/// <summary>
 		/// Resolves the Java class on the first call and caches the handle in java_class_handle, so
-		/// every field and method lookup above shares one class reference.
+		/// every field and method lookup in this class shares one class reference.
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
@@ -329,8 +329,7 @@ namespace GarleLor
 				__args [0] = new JValue (native_p0);
 				// The returned constant comes back as a local reference, and TransferLocalRef
 				// gives it to the wrapper.
-				var __rm = global::Java.Lang.Object.GetObject<global::GarleLor.Error> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::GarleLor.Error> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

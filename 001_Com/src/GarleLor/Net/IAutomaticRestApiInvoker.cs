@@ -26,9 +26,9 @@ namespace GarleLor.Net {
 		}
 
 		/// <summary>
-		/// Hides the base static GetObject so callers receive the interface type directly.
+		/// Wraps a Java handle so callers receive the interface type directly.
 		/// </summary>
-		public static new IAutomaticRestApi GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IAutomaticRestApi GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IAutomaticRestApi> (handle, transfer);
 		}
@@ -63,7 +63,7 @@ namespace GarleLor.Net {
 			// The class comes from the live instance rather than from java_class_ref, so every
 			// method ID below is resolved against the concrete Java class that implements the
 			// interface.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// A global reference is needed because class_ref is kept for the life of this wrapper
 			// and used by later calls; a local reference would become invalid once the current JNI
 			// frame returns.

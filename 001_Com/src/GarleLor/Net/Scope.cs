@@ -9,6 +9,7 @@ namespace GarleLor.Net
 	/// Managed peer of the Java enum com.automatic.net.Scope; DoNotGenerateAcw stops a Java wrapper
 	/// being generated, so the Java class itself must exist in the app at run time.
 	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.automatic.net']/class[@name='Scope']"
 	[global::Android.Runtime.Register ("com/automatic/net/Scope", DoNotGenerateAcw=true)]
 	public sealed class Scope : global::Java.Lang.Enum {
 		static IntPtr AdapterBasic_jfieldId;
@@ -193,18 +194,17 @@ namespace GarleLor.Net
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.automatic.net']/class[@name='Scope']"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1724:TypeNamesShouldNotMatchNamespaces")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Security", "CA2118:ReviewSuppressUnmanagedCodeSecurityUsage")]
-		internal @Scope (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer)
+		internal Scope (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
 		}
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				// FindClass fills java_class_handle on the first call and reuses it afterwards, so
-				// every field and method ID below is resolved against one cached class reference.
+				// FindClass fills java_class_handle on the first call and reuses it afterwards, so every
+				// field and method ID in this class is resolved against one cached class reference.
 				return JNIEnv.FindClass ("com/automatic/net/Scope", ref java_class_handle);
 			}
 		}
@@ -250,8 +250,7 @@ namespace GarleLor.Net
 				__args [0] = new JValue (native_p0);
 				// A name that matches no constant makes the Java valueOf throw, which reaches
 				// managed code as a Java exception rather than a null result.
-				var __rm = global::Java.Lang.Object.GetObject<global::GarleLor.Net.Scope> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return global::Java.Lang.Object.GetObject<global::GarleLor.Net.Scope> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

@@ -111,7 +111,7 @@ namespace Java.Interop {
 		static System.Type lookup_com_automatic_net_events_package (string klass)
 		{
 			if (package_com_automatic_net_events_mappings == null) {
-				// This package's wrapper lives in the Com.Automatic.Net namespace, not in
+				// This package's wrapper lives in the Com.Automatic.Net.Events namespace, not in
 				// GarleLor.Net, and maps to a type with an Impl suffix.
 				package_com_automatic_net_events_mappings = new string[] {
 					"com/automatic/net/events/State:Com.Automatic.Net.Events.StateImpl",
