@@ -64,7 +64,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addDriveStateListener_Lcom_automatic_android_sdk_events_DriveStateListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addDriveStateListener_Lcom_automatic_android_sdk_events_DriveStateListener_, __args);
 			} finally {
 			}
 		}
@@ -79,7 +79,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeDriveStateListener_Lcom_automatic_android_sdk_events_DriveStateListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeDriveStateListener_Lcom_automatic_android_sdk_events_DriveStateListener_, __args);
 			} finally {
 			}
 		}
@@ -94,7 +94,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addHardEventListener_Lcom_automatic_android_sdk_events_HardEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addHardEventListener_Lcom_automatic_android_sdk_events_HardEventListener_, __args);
 			} finally {
 			}
 		}
@@ -109,7 +109,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeHardEventListener_Lcom_automatic_android_sdk_events_HardEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeHardEventListener_Lcom_automatic_android_sdk_events_HardEventListener_, __args);
 			} finally {
 			}
 		}
@@ -124,7 +124,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addIgnitionEventListener_Lcom_automatic_android_sdk_events_IgnitionEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addIgnitionEventListener_Lcom_automatic_android_sdk_events_IgnitionEventListener_, __args);
 			} finally {
 			}
 		}
@@ -139,7 +139,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeIgnitionEventListener_Lcom_automatic_android_sdk_events_IgnitionEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeIgnitionEventListener_Lcom_automatic_android_sdk_events_IgnitionEventListener_, __args);
 			} finally {
 			}
 		}
@@ -154,7 +154,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addLocationEventListener_Lcom_automatic_android_sdk_events_LocationEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addLocationEventListener_Lcom_automatic_android_sdk_events_LocationEventListener_, __args);
 			} finally {
 			}
 		}
@@ -169,7 +169,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeLocationEventListener_Lcom_automatic_android_sdk_events_LocationEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeLocationEventListener_Lcom_automatic_android_sdk_events_LocationEventListener_, __args);
 			} finally {
 			}
 		}
@@ -184,7 +184,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addMILEventListener_Lcom_automatic_android_sdk_events_MILEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addMILEventListener_Lcom_automatic_android_sdk_events_MILEventListener_, __args);
 			} finally {
 			}
 		}
@@ -199,7 +199,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeMILEventListener_Lcom_automatic_android_sdk_events_MILEventListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeMILEventListener_Lcom_automatic_android_sdk_events_MILEventListener_, __args);
 			} finally {
 			}
 		}
@@ -214,7 +214,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addTripEndedListener_Lcom_automatic_android_sdk_events_TripEndedListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addTripEndedListener_Lcom_automatic_android_sdk_events_TripEndedListener_, __args);
 			} finally {
 			}
 		}
@@ -229,7 +229,7 @@ namespace GarleLor
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (listener);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeTripEndedListener_Lcom_automatic_android_sdk_events_TripEndedListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeTripEndedListener_Lcom_automatic_android_sdk_events_TripEndedListener_, __args);
 			} finally {
 			}
 		}

@@ -49,7 +49,7 @@ namespace Retrofit2 {
 		{
 			// The concrete class of the call (not the interface) is kept for the method lookups
 			// below, as a global reference that lives as long as this wrapper.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}

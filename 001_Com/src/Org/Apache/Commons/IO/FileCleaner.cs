@@ -43,13 +43,12 @@ namespace Org.Apache.Commons.IO
 				return;
 
 			try {
-				var __o = new JValue [0];
 				// A managed subclass needs its own Java peer type. The instance is therefore built
 				// from GetType() rather than from this class's constructor ID, since otherwise the
 				// Java object would not carry the subclass's overrides.
 				if (GetType () != typeof (FileCleaner)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V", __o),
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
@@ -59,7 +58,7 @@ namespace Org.Apache.Commons.IO
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, __o),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {

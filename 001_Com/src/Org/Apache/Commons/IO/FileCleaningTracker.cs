@@ -46,13 +46,12 @@ namespace Org.Apache.Commons.IO
 				return;
 
 			try {
-				var __o = new JValue [0];
 				// Same rule as the direct branch below: a managed subclass must get a Java peer of
 				// its own type, so it is created from GetType() and the cached id_ctor is not
 				// used.
 				if (GetType () != typeof (FileCleaningTracker)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V", __o),
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
@@ -61,7 +60,7 @@ namespace Org.Apache.Commons.IO
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, __o),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {

@@ -18,7 +18,7 @@ namespace Com.Automatic.Android.Sdk.Events {
 
 		IntPtr class_ref;
 
-		public static new IMILEventListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static IMILEventListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IMILEventListener> (handle, transfer);
 		}
@@ -127,7 +127,7 @@ namespace Com.Automatic.Android.Sdk.Events {
 			global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/automatic/android/sdk/events/MILEventListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 
@@ -167,7 +167,7 @@ namespace Com.Automatic.Android.Sdk.Events {
 
 		IntPtr class_ref;
 
-		public static new ITripEndedListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static ITripEndedListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<ITripEndedListener> (handle, transfer);
 		}
@@ -256,7 +256,7 @@ namespace Com.Automatic.Android.Sdk.Events {
 			global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/automatic/android/sdk/events/TripEndedListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 
